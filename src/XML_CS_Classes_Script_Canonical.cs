@@ -1747,12 +1747,12 @@ public class cruiseData_typeInstrumentTransducerPhysical_recordSegmentsRegistrat
 public class Main
 {
     
-    private Expedition[] expeditionsField;
+    private cruise[] expeditionsField;
     
     private System.DateTime createdonField;
     
     [System.Xml.Serialization.XmlElementAttribute("expeditions")]
-    public Expedition[] expeditions
+    public cruise[] expeditions
     {
         get
         {
