@@ -286,6 +286,7 @@ partial class JPEG2000_Manage
        return false;
        }
     _filename = "Stream input";
+    input_file_is_open = true;
     return true;
     }
 
@@ -731,6 +732,8 @@ partial class JPEG2000_Manage
 	          }
 	       }
 	    }
+    else
+        box_contents_stream.WriteTo(output_stream);
     return output_stream;
     }
     
@@ -817,6 +820,7 @@ partial class JPEG2000_Manage
       try
          {
          output_file = new JPEG2000_Manage();
+         File.Create(new_file_name).Close();
          output_file.open(new_file_name);
          
          ArrayList jp2_box_list = this.get_box_data();
