@@ -2,7 +2,6 @@
 // writes a copy with the sxml box compressed and reads the metadata back from the copy.
 // Usage: mono example.exe image.jp2 metadata.xml
 using System;
-using System.Collections;
 using System.IO;
 using System.Xml.Serialization;
 

@@ -171,7 +171,8 @@ public class jpeg2000_manage_tests : IDisposable
         ms.Write(ftyp, 0, ftyp.Length);
         Assert.True(jp2.write_xml_box(metadata_tests.sample_metadata(), "sxml", ms));
         Assert.True(jp2.write_compressed_xml_box(metadata_tests.sample_metadata(), "sxml", ms));
-        ms.Write(xl_box("sxml", sample_xml()), 0, xl_box("sxml", sample_xml()).Length);
+        byte[] xl = xl_box("sxml", sample_xml());
+        ms.Write(xl, 0, xl.Length);
         ms.Position = 0;
 
         for (int i = 0; i < 3; i++)
@@ -195,7 +196,8 @@ public class jpeg2000_manage_tests : IDisposable
             using (FileStream fs = File.OpenRead(name))
                 metadata_tests.check_sample((JPEG2000_SEGY)jp2.read_xml_box(typeof(JPEG2000_SEGY), "sxml", fs));
         }
-        Assert.Equal(new byte[] { 31, 139 }, new byte[] { File.ReadAllBytes(compressed)[8], File.ReadAllBytes(compressed)[9] });
+        byte[] gzip = File.ReadAllBytes(compressed);
+        Assert.Equal(new byte[] { 31, 139 }, new byte[] { gzip[8], gzip[9] });
     }
 
     [Fact]
