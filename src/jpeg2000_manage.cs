@@ -204,7 +204,7 @@ partial class JPEG2000_Manage
     uint               _box_length;
     bool               _xl_box;
     bool               _zero_length_box;
-    FileStream         _file_stream;
+    Stream             _file_stream;
     BinaryReader       _br;
     BinaryWriter       _bw;
     bool               _read_only;
@@ -239,7 +239,7 @@ partial class JPEG2000_Manage
         set { _zero_length_box = value; }
         }
     
-    public FileStream filestream {
+    public Stream filestream {
        get { return _file_stream; }
        set { _file_stream = value; }  
        }
@@ -268,7 +268,7 @@ partial class JPEG2000_Manage
     [return: MarshalAs(UnmanagedType.U1)] 
     public bool open(Stream s)
     {
-    _file_stream = (FileStream)s;
+    _file_stream = s;
     try
        {
        _br = new BinaryReader(_file_stream);
@@ -374,7 +374,7 @@ partial class JPEG2000_Manage
     {
     // *** NOte: ASSUME MAIN JPEG-2000 HEADER IS FIRST 
     this.go_to_top_of_file();
-    FileStream     _fs = this.filestream;
+    Stream _fs = this.filestream;
     if ( String.Compare(get_next_box_header(_fs),"jP  ")==0)
        {
        this.go_to_top_of_file();
@@ -386,7 +386,7 @@ partial class JPEG2000_Manage
     
     public string get_next_box_header()
       {
-      FileStream _fs = this.filestream;
+      Stream _fs = this.filestream;
       return get_next_box_header(_fs);
       }
     
@@ -423,7 +423,7 @@ partial class JPEG2000_Manage
     [return: MarshalAs(UnmanagedType.U1)] 
     public bool skip_box_contents()
       {
-      FileStream _fs = this.filestream;
+      Stream _fs = this.filestream;
       return skip_box_contents(_fs);
       }
     
@@ -431,7 +431,7 @@ partial class JPEG2000_Manage
       {
       if (input_file_is_open)
       	 {
-         FileStream _fs = this.filestream;
+         Stream _fs = this.filestream;
          _fs.Seek(0L,SeekOrigin.Begin);
          }
       }
@@ -445,7 +445,7 @@ partial class JPEG2000_Manage
          return false;
       string header;
       
-      FileStream _fs = this.filestream;
+      Stream _fs = this.filestream;
       
       header = get_next_box_header(_fs);
       
@@ -457,7 +457,7 @@ partial class JPEG2000_Manage
             return true;
             }
          skip_box_contents(this.filestream);
-         FileStream _fs2  = this.filestream;
+         Stream _fs2  = this.filestream;
          if ( _fs2.Position == (_fs2.Length - 1))   // At end of file
             {
             this.go_to_top_of_file();
@@ -488,8 +488,14 @@ partial class JPEG2000_Manage
     {
     XmlSerializer serializer = new XmlSerializer(input_object.GetType());
     XmlTextWriter xmlWriter = new XmlTextWriter(xml_text_file_name, System.Text.Encoding.UTF8);
-    serializer.Serialize(xmlWriter, input_object);
-    xmlWriter.Close();
+    try
+       {
+       serializer.Serialize(xmlWriter, input_object);
+       }
+    finally
+       {
+       xmlWriter.Close();
+       }
     return true;
     }
 
@@ -530,7 +536,12 @@ partial class JPEG2000_Manage
     FileStream ms = new FileStream(xml_gzip_file_name, FileMode.Open);
     System.IO.Compression.GZipStream cs = new System.IO.Compression.GZipStream(ms,System.IO.Compression.CompressionMode.Decompress);
     XmlSerializer deserializer = new XmlSerializer(output_object.GetType());
-    deserializer.Deserialize(cs);
+    Object input_object = deserializer.Deserialize(cs);
+    foreach (System.Reflection.PropertyInfo property in output_object.GetType().GetProperties())
+       if ( property.CanWrite )
+          property.SetValue(output_object, property.GetValue(input_object, null), null);
+    cs.Close();
+    ms.Close();
     }
 
     public static Object read_object_from_xml_gzip_file(Type output_object_type, string xml_gzip_file_name)
@@ -591,9 +602,11 @@ partial class JPEG2000_Manage
     {
     uint box_size;
     stream_to_output_file.Write((int)0); // Dummy value
-    sbyte* p = (sbyte*)(void*)Marshal.StringToHGlobalAnsi(box_label);
+    IntPtr label = Marshal.StringToHGlobalAnsi(box_label);
+    sbyte* p = (sbyte*)(void*)label;
     for ( int i=0; i<4; i++ )
        stream_to_output_file.Write((byte)*p++); // Write particular byte of header to file
+    Marshal.FreeHGlobal(label);
     System.IO.Compression.GZipStream ms = new System.IO.Compression.GZipStream(box_contents_stream,
     	System.IO.Compression.CompressionMode.Compress,true);
     write_object_to_xml_stream(input_object, ms);
@@ -628,9 +641,11 @@ partial class JPEG2000_Manage
     {
     uint box_size;
     stream_to_output_file.Write((int)0); // Dummy value
-    sbyte* p = (sbyte*)(void*)Marshal.StringToHGlobalAnsi(box_label);
+    IntPtr label = Marshal.StringToHGlobalAnsi(box_label);
+    sbyte* p = (sbyte*)(void*)label;
     for ( int i=0; i<4; i++ )
        stream_to_output_file.Write((byte)*p++); // Write particular byte of header to file
+    Marshal.FreeHGlobal(label);
     write_object_to_xml_stream(input_object, box_contents_stream);
     box_size = (uint)box_contents_stream.Length;
     box_contents_stream.Position = 0L;
@@ -734,6 +749,7 @@ partial class JPEG2000_Manage
 	    }
     else
         box_contents_stream.WriteTo(output_stream);
+    output_stream.Position = 0L;
     return output_stream;
     }
     
@@ -790,16 +806,16 @@ partial class JPEG2000_Manage
     public ArrayList get_box_data()
       {
       jp2_box_data entry;
-      FileStream fs;
+      Stream fs;
       
       ArrayList jp2_box_list = new ArrayList();
       this.go_to_top_of_file();
       for (fs = _file_stream; fs.Position < fs.Length; fs = _file_stream)
          {
          entry = new jp2_box_data();
-         FileStream _fs;   
+         Stream _fs;   
          {
-         FileStream _fs_start = this.filestream;
+         Stream _fs_start = this.filestream;
          entry.position = (uint)_fs_start.Position;
          }
          _fs = this.filestream;
@@ -816,7 +832,7 @@ partial class JPEG2000_Manage
     [return: MarshalAs(UnmanagedType.U1)]
     public bool compress_existing_sxml_box(string new_file_name)
       {
-      JPEG2000_Manage output_file;
+      JPEG2000_Manage output_file = null;
       try
          {
          output_file = new JPEG2000_Manage();
@@ -846,6 +862,8 @@ partial class JPEG2000_Manage
       }
       catch (Exception)
       {
+      if ( output_file != null )
+         output_file.close();
       return false;
       }
       }
@@ -893,8 +911,10 @@ partial class JPEG2000_Manage
     	BinaryWriter bw, MemoryStream ms)    
       {
       bw.Write(Module1.swap((uint)ms.Length + 8));
-      sbyte* p = (sbyte*)(void*)Marshal.StringToHGlobalAnsi(box_label);
+      IntPtr label = Marshal.StringToHGlobalAnsi(box_label);
+      sbyte* p = (sbyte*)(void*)label;
       for ( int i=0; i<4; i++ )
          bw.Write((byte)*p++);
+      Marshal.FreeHGlobal(label);
       }      
 }

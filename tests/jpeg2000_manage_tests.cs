@@ -103,13 +103,17 @@ public class jpeg2000_manage_tests : IDisposable
     [Fact]
     public void open_as_a_stream_finds_the_sxml_box()
     {
-        using (FileStream fs = new FileStream(jp2_with_sxml(), FileMode.Open))
+        string path = jp2_with_sxml();
+        using (FileStream fs = new FileStream(path, FileMode.Open))
         {
             JPEG2000_Manage jp2 = new JPEG2000_Manage();
             Assert.True(jp2.open(fs));
             Assert.True(jp2.is_valid_jp2());
             Assert.True(jp2.has_sxml_content());
         }
+        JPEG2000_Manage from_memory = new JPEG2000_Manage();
+        Assert.True(from_memory.open(new MemoryStream(File.ReadAllBytes(path))));
+        Assert.True(from_memory.has_sxml_content());
     }
 
     [Fact]
@@ -210,8 +214,12 @@ public class jpeg2000_manage_tests : IDisposable
         jp2.write_xml_box(metadata_tests.sample_metadata(), "sxml", ms);
         ms.Position = 0;
 
-        Assert.Equal(sample_xml(), jp2.read_box_contents("sxml", ms).ToArray());
-        Assert.Equal(sample_xml(), jp2.read_box_contents("sxml", ms).ToArray());
+        for (int i = 0; i < 2; i++)
+        {
+            MemoryStream contents = jp2.read_box_contents("sxml", ms);
+            Assert.Equal(sample_xml(), contents.ToArray());
+            Assert.Equal(0L, contents.Position);
+        }
         Assert.Null(jp2.read_box_contents("sxml", ms));
     }
 

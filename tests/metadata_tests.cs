@@ -65,6 +65,9 @@ public class metadata_tests : IDisposable
         byte[] bytes = File.ReadAllBytes(name);
         Assert.Equal(new byte[] { 31, 139 }, new byte[] { bytes[0], bytes[1] });
         check_sample((JPEG2000_SEGY)JPEG2000_Manage.read_object_from_xml_gzip_file(typeof(JPEG2000_SEGY), name));
+        JPEG2000_SEGY filled = new JPEG2000_SEGY();
+        JPEG2000_Manage.read_object_from_xml_gzip_file(filled, name);
+        check_sample(filled);
     }
 
     [Fact]
