@@ -12,7 +12,7 @@ public partial class JPEG2000_Manage
       if ( s.Length - box_start < 8 )
          return null;
       BinaryReader br = new BinaryReader(s);
-      _box_length = Module1.swap(br.ReadUInt32());
+      _box_length = byte_order.swap(br.ReadUInt32());
       box_type = br.ReadBytes(4);
       _xl_box = (_box_length == 1);
       _zero_length_box = (_box_length == 0);
@@ -39,7 +39,7 @@ public class jp2_box_data
     public bool   zero_length_box;
 }
 
-static class Module1
+static class byte_order
 {
     // Byte-order swap: BinaryReader and BinaryWriter are little-endian, JP2 box lengths big-endian.
     public static uint swap(uint value)

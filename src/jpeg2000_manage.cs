@@ -304,15 +304,15 @@ partial class JPEG2000_Manage
        return false;
     input_file_is_open = false;
 
-    FileInfo tab = new FileInfo(_filename);
-    if ( !tab.Exists ) 
+    FileInfo file_info = new FileInfo(_filename);
+    if ( !file_info.Exists ) 
        return false;
 
-    if (tab.IsReadOnly) 
+    if (file_info.IsReadOnly) 
        {
 	   try
 	      {
-          _file_stream  = tab.OpenRead();
+          _file_stream  = file_info.OpenRead();
 	      }
        catch (Exception e)
           {
@@ -325,7 +325,7 @@ partial class JPEG2000_Manage
        {
        try
           {      
-          _file_stream  = tab.Open( FileMode.Open );
+          _file_stream  = file_info.Open( FileMode.Open );
           }
        catch (Exception e)
           {
@@ -343,7 +343,7 @@ partial class JPEG2000_Manage
 	      MessageBox.Show(e.Message);
 	      return false;
           }
-        if ( !tab.IsReadOnly)
+        if ( !file_info.IsReadOnly)
            {
 	       try
 	          {
@@ -476,7 +476,7 @@ partial class JPEG2000_Manage
       _file_stream.Position = ((jp2_box_data)jp2_box_list[jp2_box_list.Count-1]).position;
       if ( ((jp2_box_data)jp2_box_list[jp2_box_list.Count-1]).zero_length_box)
          {
-         uint new_len = Module1.swap(((jp2_box_data)jp2_box_list[jp2_box_list.Count-1]).box_length);
+         uint new_len = byte_order.swap(((jp2_box_data)jp2_box_list[jp2_box_list.Count-1]).box_length);
          BinaryWriter _bw = new BinaryWriter(_file_stream);
          _bw.Write(new_len);
          }
@@ -613,7 +613,7 @@ partial class JPEG2000_Manage
     ms.Close();
     box_size = (uint)box_contents_stream.Length;
     box_contents_stream.Position = 0L;
-    stream_to_output_file.Write(Module1.swap(box_size));
+    stream_to_output_file.Write(byte_order.swap(box_size));
     stream_to_output_file.Close();
     return true;
     }
@@ -649,7 +649,7 @@ partial class JPEG2000_Manage
     write_object_to_xml_stream(input_object, box_contents_stream);
     box_size = (uint)box_contents_stream.Length;
     box_contents_stream.Position = 0L;
-    stream_to_output_file.Write(Module1.swap(box_size));
+    stream_to_output_file.Write(byte_order.swap(box_size));
     stream_to_output_file.Close();
     return true;
     }
@@ -910,7 +910,7 @@ partial class JPEG2000_Manage
     unsafe private void Write_Box_Header_to_MemoryStream(string box_label, 
     	BinaryWriter bw, MemoryStream ms)    
       {
-      bw.Write(Module1.swap((uint)ms.Length + 8));
+      bw.Write(byte_order.swap((uint)ms.Length + 8));
       IntPtr label = Marshal.StringToHGlobalAnsi(box_label);
       sbyte* p = (sbyte*)(void*)label;
       for ( int i=0; i<4; i++ )
