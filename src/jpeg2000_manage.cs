@@ -374,8 +374,7 @@ partial class JPEG2000_Manage
     {
     // *** NOte: ASSUME MAIN JPEG-2000 HEADER IS FIRST 
     this.go_to_top_of_file();
-    Stream _fs = this.filestream;
-    if ( String.Compare(get_next_box_header(_fs),"jP  ")==0)
+    if ( String.Compare(get_next_box_header(_file_stream),"jP  ")==0)
        {
        this.go_to_top_of_file();
        return true;
@@ -386,35 +385,32 @@ partial class JPEG2000_Manage
     
     public string get_next_box_header()
       {
-      Stream _fs = this.filestream;
-      return get_next_box_header(_fs);
+      return get_next_box_header(_file_stream);
       }
     
     [return: MarshalAs(UnmanagedType.U1)] 
     public bool skip_box_contents(Stream s)
       {
-      uint box_length = _box_length;
-      if ( box_length > 0)
+      if ( _box_length > 0)
          {
-         long next_header = (uint)(s.Position + (long)(((uint)box_length -SIZE_OF_MAIN_BOX+4)));
+         long next_header = (uint)(s.Position + _box_length -SIZE_OF_MAIN_BOX+4);
          if (_xl_box)
             {
             next_header = next_header - 8;
             }
 
-         long next_position = (long)next_header;
-         if (next_position >= s.Length) 
+         if (next_header >= s.Length) 
             {
-            s.Position = (long)s.Length;
+            s.Position = s.Length;
             return false;
             }
-         s.Position = (long)next_header;
+         s.Position = next_header;
          }
       else
          {
-         int last_pos = (int)(s.Position - (long)(SIZE_OF_MAIN_BOX-4));
-         s.Position = (long)s.Length;
-         _box_length = (uint)((uint)s.Position - last_pos);
+         int last_pos = (int)(s.Position - (SIZE_OF_MAIN_BOX-4));
+         s.Position = s.Length;
+         _box_length = (uint)(s.Position - last_pos);
          
          }  	
       return true;
@@ -423,16 +419,14 @@ partial class JPEG2000_Manage
     [return: MarshalAs(UnmanagedType.U1)] 
     public bool skip_box_contents()
       {
-      Stream _fs = this.filestream;
-      return skip_box_contents(_fs);
+      return skip_box_contents(_file_stream);
       }
     
     public void go_to_top_of_file() 
       {
       if (input_file_is_open)
       	 {
-         Stream _fs = this.filestream;
-         _fs.Seek(0L,SeekOrigin.Begin);
+         _file_stream.Seek(0L,SeekOrigin.Begin);
          }
       }
     
@@ -445,9 +439,7 @@ partial class JPEG2000_Manage
          return false;
       string header;
       
-      Stream _fs = this.filestream;
-      
-      header = get_next_box_header(_fs);
+      header = get_next_box_header(_file_stream);
       
       while ( header != null )
       	 {  
@@ -456,15 +448,13 @@ partial class JPEG2000_Manage
             this.go_to_top_of_file();
             return true;
             }
-         skip_box_contents(this.filestream);
-         Stream _fs2  = this.filestream;
-         if ( _fs2.Position == (_fs2.Length - 1))   // At end of file
+         skip_box_contents(_file_stream);
+         if ( _file_stream.Position == (_file_stream.Length - 1))   // At end of file
             {
             this.go_to_top_of_file();
             return false;
             }
-         _fs = this.filestream;
-         header = get_next_box_header(_fs);
+         header = get_next_box_header(_file_stream);
          }  	  	
       return false;
       }
@@ -601,7 +591,7 @@ partial class JPEG2000_Manage
     unsafe
     {
     uint box_size;
-    stream_to_output_file.Write((int)0); // Dummy value
+    stream_to_output_file.Write(0); // Dummy value
     IntPtr label = Marshal.StringToHGlobalAnsi(box_label);
     sbyte* p = (sbyte*)(void*)label;
     for ( int i=0; i<4; i++ )
@@ -640,7 +630,7 @@ partial class JPEG2000_Manage
     unsafe
     {
     uint box_size;
-    stream_to_output_file.Write((int)0); // Dummy value
+    stream_to_output_file.Write(0); // Dummy value
     IntPtr label = Marshal.StringToHGlobalAnsi(box_label);
     sbyte* p = (sbyte*)(void*)label;
     for ( int i=0; i<4; i++ )
@@ -670,7 +660,6 @@ partial class JPEG2000_Manage
              break;
           }  	  	
        }
-    stream_from_input_file = new BinaryReader(s);
     XmlSerializer deserializer = new XmlSerializer(input_object_type);
     byte byte1 = stream_from_input_file.ReadByte();
     byte byte2 = stream_from_input_file.ReadByte();
@@ -684,7 +673,7 @@ partial class JPEG2000_Manage
        {
        box_contents_stream = new MemoryStream(stream_from_input_file.ReadBytes(box_contents_length(s,8)));  // 8  = box_header - data_header_length
        }
-    if ( byte1 == (byte)31 && byte2 == (byte)139 ) // decompress the contents
+    if ( byte1 == 31 && byte2 == 139 ) // decompress the contents
         {
         System.IO.Compression.GZipStream cs = new System.IO.Compression.GZipStream(box_contents_stream,
         	System.IO.Compression.CompressionMode.Decompress);
@@ -731,20 +720,16 @@ partial class JPEG2000_Manage
        {
        box_contents_stream = new MemoryStream(stream_from_input_file.ReadBytes(box_contents_length(s,8)));  // 8  = box_header - data_header_length
        }
-    if ( byte1 == (byte)31 && byte2 == (byte)139 ) // decompress the contents
+    if ( byte1 == 31 && byte2 == 139 ) // decompress the contents
         {
         System.IO.Compression.GZipStream gz_stream = new System.IO.Compression.GZipStream(box_contents_stream,
         	System.IO.Compression.CompressionMode.Decompress);
-        int count;
 	    byte[] buf = new byte[1024];
-	    count = gz_stream.Read(buf, 0, 1024);
-	    if ( count > 0 )
+	    int count = gz_stream.Read(buf, 0, 1024);
+	    while ( count > 0 )
 	       {
-	       while ( count > 0 )
-	          {
-	          output_stream.Write(buf,0,count);
-	          count = gz_stream.Read(buf, 0, 1024);
-	          }
+	       output_stream.Write(buf,0,count);
+	       count = gz_stream.Read(buf, 0, 1024);
 	       }
 	    }
     else
@@ -764,36 +749,22 @@ partial class JPEG2000_Manage
       if ( box_label == null )
          return false;
       
-      uint num_bytes_in;
-      uint box_length_1 = _box_length;
-      uint box_length_2 = box_length_1;
-      if ( box_length_1 == 0 ) 
-           box_length_2 = (uint)(input_stream.Length - input_stream.Position);
+      uint box_length = _box_length;
+      if ( box_length == 0 ) 
+           box_length = (uint)(input_stream.Length - input_stream.Position);
 
-      num_bytes_in = 5000000u;
-      
-      uint num_bytes_in_2;
-      if ( 5000000u <= box_length_2 )
-         num_bytes_in_2 = num_bytes_in;
-      else
-         num_bytes_in_2 = box_length_2;
-      
-      num_bytes_in = num_bytes_in_2;
+      uint num_bytes_in = 5000000u;
+      if ( box_length < num_bytes_in )
+         num_bytes_in = box_length;
       byte[] buf = new byte[num_bytes_in];
       
-      uint no_of_entire_blocks_to_copy = (uint)(box_length_2 / num_bytes_in); // Number of entire blocks to read in
-      if ( 0 < no_of_entire_blocks_to_copy )
+      uint no_of_entire_blocks_to_copy = box_length / num_bytes_in; // Number of entire blocks to read in
+      for ( uint blocks_left = no_of_entire_blocks_to_copy; blocks_left > 0; blocks_left-- )
          {
-         uint blocks_left = no_of_entire_blocks_to_copy;
-         do
-            {
-            input_stream.Read(buf,0,(int)num_bytes_in);
-            output_stream.Write(buf,0,(int)num_bytes_in);
-            blocks_left = blocks_left - 1;
-            }
-         while ( blocks_left > 0 );
+         input_stream.Read(buf,0,(int)num_bytes_in);
+         output_stream.Write(buf,0,(int)num_bytes_in);
          }
-      uint num_bytes_to_copy = box_length_2 % num_bytes_in; // Copy this remainder in the last pass
+      uint num_bytes_to_copy = box_length % num_bytes_in; // Copy this remainder in the last pass
 
       if ( num_bytes_to_copy != 0 )
          {
@@ -805,21 +776,13 @@ partial class JPEG2000_Manage
       
     public ArrayList get_box_data()
       {
-      jp2_box_data entry;
-      Stream fs;
-      
       ArrayList jp2_box_list = new ArrayList();
       this.go_to_top_of_file();
-      for (fs = _file_stream; fs.Position < fs.Length; fs = _file_stream)
+      while (_file_stream.Position < _file_stream.Length)
          {
-         entry = new jp2_box_data();
-         Stream _fs;   
-         {
-         Stream _fs_start = this.filestream;
-         entry.position = (uint)_fs_start.Position;
-         }
-         _fs = this.filestream;
-         entry.box_label = this.get_next_box_header(_fs);
+         jp2_box_data entry = new jp2_box_data();
+         entry.position = (uint)_file_stream.Position;
+         entry.box_label = this.get_next_box_header(_file_stream);
          entry.box_length = this._box_length;
          entry.xl_box = this._xl_box;
          entry.zero_length_box = this._zero_length_box;
@@ -846,10 +809,8 @@ partial class JPEG2000_Manage
           {
           if ( String.Compare(((jp2_box_data)jp2_box_list[i]).box_label,"sxml")==0 )
              {
-             JPEG2000_SEGY output_object = new JPEG2000_SEGY();
-             output_object = (JPEG2000_SEGY)read_xml_box(output_object.GetType(),"sxml",this._file_stream);
+             JPEG2000_SEGY output_object = (JPEG2000_SEGY)read_xml_box(typeof(JPEG2000_SEGY),"sxml",this._file_stream);
              output_file.write_compressed_xml_box(output_object,"sxml",output_file._file_stream);
-             continue;
              }
           else
              {
@@ -883,7 +844,7 @@ partial class JPEG2000_Manage
                _file_stream.Position = _file_stream.Position + 8;
             byte byte1 = _br.ReadByte();
             byte byte2 = _br.ReadByte();
-            if ( byte1 == (byte)31 && byte2 == (byte)139 )
+            if ( byte1 == 31 && byte2 == 139 )
                {
                this._file_stream.Position = position_save;
                return true;
@@ -899,12 +860,12 @@ partial class JPEG2000_Manage
       long remaining = s.Length - s.Position;
       if ( remaining < 0 )
          remaining = 0;
-      long count = (long)_box_length - header_length;
+      long count = _box_length - header_length;
       if ( _box_length == 0 || count > remaining )
          count = remaining;
       if ( count < 0 )
          count = 0;
-      return (int)Math.Min(count, (long)int.MaxValue);
+      return (int)Math.Min(count, int.MaxValue);
       }
 
     unsafe private void Write_Box_Header_to_MemoryStream(string box_label, 
